@@ -41,7 +41,10 @@ public class StreamingAudio : MonoBehaviour
 		}
 		if (!source.isPlaying)
 		{
-			Presource.Play();
+			if (!Presource.isPlaying)
+			{
+				Presource.Play();
+			}
 		}
 		else
 		{
