@@ -24,9 +24,8 @@ public class StreamingAudio : MonoBehaviour
 
 	public virtual void Start()
 	{
-		WWW a = new WWW(url);
 		source = GetComponent<AudioSource>();
-		source.clip = a.GetAudioClip();
+		source.clip = new WWW(url).GetAudioClip();
 	}
 
 	public virtual void Update()
