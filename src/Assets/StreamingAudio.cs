@@ -60,11 +60,11 @@ public class StreamingAudio : MonoBehaviour
 				source.mute = true;
 			}
 		}
-		if (!(source.volume >= volumeMin))
+		if (source.volume < volumeMin)
 		{
 			source.volume = volumeMin;
 		}
-		if (!(source.volume <= volumeMax))
+		if (source.volume > volumeMax)
 		{
 			source.volume = volumeMax;
 		}
